@@ -1,0 +1,23 @@
+namespace EApp.Base
+{
+    using System;
+    
+    public partial class PTTC_ASSETS
+    {
+        /// <summary>
+        /// Asset entry of a financial analysis; only a name is stored, with no amount.
+        /// </summary>
+        public decimal ID { get; set; }
+        public string NAME { get; set; }
+        public Nullable<System.DateTime> CREATEDDATE { get; set; }
+        public Nullable<decimal> CREATEDBY { get; set; }
+        public Nullable<System.DateTime> MODIFIEDDATE { get; set; }
+        public Nullable<decimal> MODIFIEDBY { get; set; }
+        /// <summary>
+        /// Nullable link to the parent analysis.
+        /// </summary>
+        public Nullable<decimal> FINANCIALANALYSISID { get; set; }
+    
+        public virtual PTTC_FINANCIALANALYSIS PTTC_FINANCIALANALYSIS { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+namespace EApp.Model
+{
+    using System;
+
+    /// <summary>
+    /// Lookup item for identity document types. Sort sets the display order. Status is a nullable
+    /// numeric code.
+    /// </summary>
+    public class IdentityTypeModel : BaseModel
+    {
+
+        /// <summary>
+        /// Tên
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Tình trạng
+        /// </summary>
+        public decimal? Status { get; set; }
+
+        /// <summary>
+        /// Ngày tạo
+        /// </summary>
+        public DateTime? CreatedDate { get; set; }
+
+        /// <summary>
+        /// Người tạo
+        /// </summary>
+        public decimal? CreatedBy { get; set; }
+
+        /// <summary>
+        /// Ngày sửa
+        /// </summary>
+        public DateTime? ModifiedDate { get; set; }
+
+        /// <summary>
+        /// Người sửa
+        /// </summary>
+        public decimal? ModifiedBy { get; set; }
+
+        /// <summary>
+        /// Thứ tự
+        /// </summary>
+        public decimal? Sort { get; set; }
+    }
+}
