@@ -43,10 +43,10 @@ namespace EApp.Api.Controllers
                         if (aModel != null)
                         {
                             var aJson = JsonConvert.SerializeObject(aModel);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Success, aJson));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, aJson));
                         }
                         // Lỗi không tới được cơ sở dữ liệu
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.DatabaseError));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                     }
                 }
             }
@@ -57,7 +57,7 @@ namespace EApp.Api.Controllers
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpGet]
@@ -74,11 +74,11 @@ namespace EApp.Api.Controllers
                         if (aModel != null)
                         {
                             var aJson = JsonConvert.SerializeObject(aModel);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Success, aJson));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, aJson));
                         }
 
                         // Lỗi không tới được cơ sở dữ liệu
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.DatabaseError));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                     }
                 }
             }
@@ -90,7 +90,7 @@ namespace EApp.Api.Controllers
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
         #endregion
 
@@ -112,20 +112,20 @@ namespace EApp.Api.Controllers
                         _additionalInsuranceMoneyDA.Save();
 
                         //trả về thành công
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Success));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
 
                     //Phiên làm việc hết hạn
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Fail));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion
@@ -144,17 +144,17 @@ namespace EApp.Api.Controllers
                         var entity = _additionalInsuranceMoneyDA.GetById(viewModel.ID);
                         entity.Map(viewModel);
                         _additionalInsuranceMoneyDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Success));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FailUpload));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion

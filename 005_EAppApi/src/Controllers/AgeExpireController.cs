@@ -37,26 +37,26 @@ namespace EApp.Api.Controllers
                         if (lstJALTARAAgeExpireModel != null)
                         {
                             var strJALTARAAgeExpireModelJSON = JsonConvert.SerializeObject(lstJALTARAAgeExpireModel);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, strJALTARAAgeExpireModelJSON));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, strJALTARAAgeExpireModelJSON));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch (Exception ex)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
         }
 
@@ -74,21 +74,21 @@ namespace EApp.Api.Controllers
                         ageExpire.Map(viewModel);
                         _ageExpireDA.Add(ageExpire);
                         _ageExpireDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
         }
 
@@ -105,15 +105,15 @@ namespace EApp.Api.Controllers
                         var ageExpire = _ageExpireDA.GetById(viewModel.ID);
                         ageExpire.Map(viewModel);
                         _ageExpireDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]
@@ -129,15 +129,15 @@ namespace EApp.Api.Controllers
                         var ageExpire = _ageExpireDA.GetById(id);
                         _ageExpireDA.Delete(ageExpire);
                         _ageExpireDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_DELETE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorDelete));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion

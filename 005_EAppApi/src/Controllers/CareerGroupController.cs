@@ -36,26 +36,26 @@ namespace EApp.Api.Controllers
                         if (lstCareerGroupModel != null)
                         {
                             var strCareerGroupModelJSON = JsonConvert.SerializeObject(lstCareerGroupModel);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, strCareerGroupModelJSON));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, strCareerGroupModelJSON));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch (Exception ex)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
         }
 
@@ -73,21 +73,21 @@ namespace EApp.Api.Controllers
                         careerGroup.Map(careerGroupModel);
                         _careerGroupDA.Add(careerGroup);
                         _careerGroupDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
         }
 
@@ -104,15 +104,15 @@ namespace EApp.Api.Controllers
                         var careerGroup = _careerGroupDA.GetById(careerGroupModel.ID);
                         careerGroup.Map(careerGroupModel);
                         _careerGroupDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

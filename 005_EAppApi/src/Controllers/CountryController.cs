@@ -4,7 +4,7 @@ using EApp.BL;
 using EApp.DA;
 using EApp.Model;
 using EApp.Utils;
-using EApp.Utils.StaticEnum;
+using static EApp.Utils.StaticEnum;
 using Newtonsoft.Json;
 using EApp.Api.MapExtensions;
 using System.Linq;
@@ -38,12 +38,12 @@ namespace EApp.Api.Controllers
                         if (result != null)
                         {
                             var model = JsonConvert.SerializeObject(result);
-                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.SUCCESS, model));
+                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.Ok, model));
 
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.EMPTY_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.NoData, null));
                         }
                     }
 
@@ -51,9 +51,9 @@ namespace EApp.Api.Controllers
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ERROR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+            return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -70,15 +70,15 @@ namespace EApp.Api.Controllers
                         model.Map(viewModel);
                         _countryDA.Add(model);
                         _countryDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.Ok));
                     }
-                    return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+                    return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
                 }
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.CREATE_SERVER_ERR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ErrorCreate));
             }
         }
 
@@ -95,15 +95,15 @@ namespace EApp.Api.Controllers
                         var model = _countryDA.GetById(viewModel.ID);
                         model.Map(viewModel);
                         _countryDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.UPDATE_SERVER_ERR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+            return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -43,10 +43,10 @@ namespace EApp.Api.Controllers
                         if (listIllustration != null)
                         {
                             var listHolJson = JsonConvert.SerializeObject(listIllustration);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Success, listHolJson));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, listHolJson));
                         }
                         // Lỗi không tới được cơ sở dữ liệu
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.DatabaseError));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                     }
                 }
             }
@@ -57,7 +57,7 @@ namespace EApp.Api.Controllers
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion
@@ -80,20 +80,20 @@ namespace EApp.Api.Controllers
                         _illustrationDA.Save();
                        
                         //trả về thành công
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Success, entity.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, entity.ID.ToString()));
                     }
 
                     //Phiên làm việc hết hạn
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Fail));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion
@@ -115,17 +115,17 @@ namespace EApp.Api.Controllers
                         entity.Map(viewModel);        
                         _illustrationDA.Save();
                        
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Success));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FailUpload));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
 
             //Phiên làm việc hết hạn
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LostSession));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         #endregion

@@ -14,12 +14,12 @@ namespace EApp.Api.Controllers
     [RoutePrefix("dorvomex/api/v1.0")]
     public class InsuranceBeneficiaryController : BaseApiController
     {
-        private readonly AdditionalInsuranceMoneyBL _insuranceBeneficiaryBL;
+        private readonly InsuranceBeneficiaryBL _insuranceBeneficiaryBL;
         private readonly InsuranceBeneficiaryDA _insuranceBeneficiaryDA;
 
         public InsuranceBeneficiaryController()
         {
-            _insuranceBeneficiaryBL = new AdditionalInsuranceMoneyBL();
+            _insuranceBeneficiaryBL = new InsuranceBeneficiaryBL();
             _insuranceBeneficiaryDA = new InsuranceBeneficiaryDA();
         }
 
@@ -40,26 +40,26 @@ namespace EApp.Api.Controllers
                         if (lstInsuranceBeneficiaryModel != null)
                         {
                             var strInsuranceBeneficiaryModelJSON = JsonConvert.SerializeObject(lstInsuranceBeneficiaryModel);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, strInsuranceBeneficiaryModelJSON));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, strInsuranceBeneficiaryModelJSON));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch (Exception ex)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
         }
 
@@ -78,21 +78,21 @@ namespace EApp.Api.Controllers
                         beneficiary.Map(viewModel);
                         _insuranceBeneficiaryDA.Add(beneficiary);
                         _insuranceBeneficiaryDA.Save();
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, beneficiary.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, beneficiary.ID.ToString()));
                     }
                     else
                     {
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                     }
                 }
                 else
                 {
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
         }
 
@@ -110,15 +110,15 @@ namespace EApp.Api.Controllers
                         var beneficiary = _insuranceBeneficiaryDA.GetById(viewModel.ID);
                         beneficiary.Map(viewModel);
                         _insuranceBeneficiaryDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.INVALIDTOKEN));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -42,11 +42,11 @@ namespace EApp.Api.Controllers
             try
             {
                 // The header name is matched as spelled here, so clients must send "refreshtocken"
-                // exactly. Without it the call falls through to ACCESS_DENIED at the end.
+                // exactly. Without it the call falls through to TokenValid at the end.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // Only the first value of the header is compared, and it must equal TokenKey
-                    // exactly. A wrong key skips the block and ends at ACCESS_DENIED below.
+                    // exactly. A wrong key skips the block and ends at TokenValid below.
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
                         List<InsuranceMoreModel> items = _insuranceMoreBL.GetAll();
@@ -55,22 +55,22 @@ namespace EApp.Api.Controllers
                             // The list is serialized here, so the data field holds a JSON string
                             // that clients must parse a second time.
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                // Any exception from the read or the serialization becomes FAILED, and the
+                // Any exception from the read or the serialization becomes SystemError, and the
                 // exception itself is not returned.
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -87,20 +87,20 @@ namespace EApp.Api.Controllers
                         MapInsuranceMoreExtensions.Map(item, viewModel);
                         _insuranceMoreDA.Add(item);
                         // Nothing reaches the store until Save. A failure in Map, Add or Save is
-                        // caught below and reported as ERROR_INSERT.
+                        // caught below and reported as ErrorCreate.
                         _insuranceMoreDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                     // A header with the wrong key returns here, while a missing header falls
-                    // through to the same ACCESS_DENIED after the try.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    // through to the same TokenValid after the try.
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -114,19 +114,19 @@ namespace EApp.Api.Controllers
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
                         // If no record has this ID, any exception raised by the lookup or the
-                        // mapping is reported as ERROR_UPDATE.
+                        // mapping is reported as ErrorUpdate.
                         INSURANCEMORE item = _insuranceMoreDA.GetById(viewModel.ID);
                         MapInsuranceMoreExtensions.Map(item, viewModel);
                         _insuranceMoreDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

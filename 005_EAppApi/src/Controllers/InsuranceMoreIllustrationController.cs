@@ -38,7 +38,7 @@ namespace EApp.Api.Controllers
             try
             {
                 // The key is read from the "refreshtocken" header as spelled. Without the header
-                // the call ends at ACCESS_DENIED after the try.
+                // the call ends at TokenValid after the try.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // Only the first header value is compared with TokenKey. On a mismatch no data
@@ -51,20 +51,20 @@ namespace EApp.Api.Controllers
                             // The payload is a JSON string nested in the response, so clients
                             // decode it twice.
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -83,20 +83,20 @@ namespace EApp.Api.Controllers
                         // item.ID is read only after Save, because the value to return is the one
                         // the store holds once the row is written.
                         _insuranceMoreIllustrationDA.Save();
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, item.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, item.ID.ToString()));
                     }
                     // A wrong key returns here. A missing header reaches the identical
-                    // ACCESS_DENIED at the end of the method.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    // TokenValid at the end of the method.
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                // Failures in mapping, adding or saving all collapse into ERROR_INSERT, with no
+                // Failures in mapping, adding or saving all collapse into ErrorCreate, with no
                 // detail returned.
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -110,19 +110,19 @@ namespace EApp.Api.Controllers
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
                         // An unknown ID leads to whatever the lookup and Map do with it. Any
-                        // exception there is reported as ERROR_UPDATE.
+                        // exception there is reported as ErrorUpdate.
                         JALTARA_INSURANCEMORE_ILLUSTRATION item = _insuranceMoreIllustrationDA.GetById(viewModel.ID);
                         MapInsuranceMoreIllustrationExtensions.Map(item, viewModel);
                         _insuranceMoreIllustrationDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -37,7 +37,7 @@ namespace EApp.Api.Controllers
             try
             {
                 // The header name "refreshtocken" must match as spelled, or the request ends in
-                // ACCESS_DENIED.
+                // TokenValid.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // The exact comparison uses only the first value of the header.
@@ -47,20 +47,20 @@ namespace EApp.Api.Controllers
                         if (items != null)
                         {
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -77,20 +77,20 @@ namespace EApp.Api.Controllers
                         MapInterestExtensions.Map(item, viewModel);
                         _interestDA.Add(item);
                         // Nothing is stored until Save. An exception from Map, Add or Save is
-                        // reported as ERROR_INSERT.
+                        // reported as ErrorCreate.
                         _interestDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
-                    // A wrong key returns here. A missing header gets the same ACCESS_DENIED after
+                    // A wrong key returns here. A missing header gets the same TokenValid after
                     // the try.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -104,19 +104,19 @@ namespace EApp.Api.Controllers
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
                         // Any exception while loading, mapping or saving comes back as
-                        // ERROR_UPDATE.
+                        // ErrorUpdate.
                         JALTARA_INTEREST item = _interestDA.GetById(viewModel.ID);
                         MapInterestExtensions.Map(item, viewModel);
                         _interestDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

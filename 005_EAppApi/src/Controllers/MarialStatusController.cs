@@ -5,7 +5,7 @@ using EApp.BL;
 using EApp.DA;
 using EApp.Model;
 using EApp.Utils;
-using EApp.Utils.StaticEnum;
+using static EApp.Utils.StaticEnum;
 using Newtonsoft.Json;
 using System.Linq;
 
@@ -39,12 +39,12 @@ namespace EApp.Api.Controllers
                         if (result != null)
                         {
                             var model = JsonConvert.SerializeObject(result);
-                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.SUCCESS, model));
+                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.Ok, model));
 
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.EMPTY_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.NoData, null));
                         }
                     }
 
@@ -52,9 +52,9 @@ namespace EApp.Api.Controllers
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ERROR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+            return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -71,15 +71,15 @@ namespace EApp.Api.Controllers
                         model.Map(marialStatusModel);
                         _marialStatusDA.Add(model);
                         _marialStatusDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.Ok));
                     }
-                    return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+                    return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
                 }
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.CREATE_SERVER_ERR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ErrorCreate));
             }
         }
 
@@ -96,15 +96,15 @@ namespace EApp.Api.Controllers
                         var model = _marialStatusDA.GetById(marialStatusModel.ID);
                         model.Map(marialStatusModel);
                         _marialStatusDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(ResponseStatus.UPDATE_SERVER_ERR));
+                return Ok(ResponseCreator.CreateResponse(ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(ResponseStatus.INVALID_TOKEN));
+            return Ok(ResponseCreator.CreateResponse(ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

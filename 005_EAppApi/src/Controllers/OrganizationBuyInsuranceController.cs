@@ -37,7 +37,7 @@ namespace EApp.Api.Controllers
             try
             {
                 // The header must be named "refreshtocken" exactly. If it is absent, execution
-                // skips to ACCESS_DENIED.
+                // skips to TokenValid.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // Only the first value of the header is checked against TokenKey.
@@ -47,20 +47,20 @@ namespace EApp.Api.Controllers
                         if (items != null)
                         {
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -79,19 +79,19 @@ namespace EApp.Api.Controllers
                         // Save must run before item.ID is read for the response, since the ID
                         // returned is the stored one.
                         _organizationBuyInsuranceDA.Save();
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, item.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, item.ID.ToString()));
                     }
                     // A wrong key ends here. A missing header ends at the same status after the
                     // try block.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                // Any exception during mapping or saving is reported only as ERROR_INSERT.
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                // Any exception during mapping or saving is reported only as ErrorCreate.
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -104,20 +104,20 @@ namespace EApp.Api.Controllers
                 {
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
-                        // Exceptions from the lookup, the mapping or Save all become ERROR_UPDATE.
-                        // A key mismatch falls through to ACCESS_DENIED.
+                        // Exceptions from the lookup, the mapping or Save all become ErrorUpdate.
+                        // A key mismatch falls through to TokenValid.
                         JALTARA_ORGANIZATIONBUYINSURANCE item = _organizationBuyInsuranceDA.GetById(viewModel.ID);
                         MapOrganizationBuyInsuranceExtensions.Map(item, viewModel);
                         _organizationBuyInsuranceDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -37,7 +37,7 @@ namespace EApp.Api.Controllers
             try
             {
                 // The "refreshtocken" header is required as spelled. Without it no branch returns,
-                // and ACCESS_DENIED is sent at the end.
+                // and TokenValid is sent at the end.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // Only the first header value is compared with TokenKey, and it must match
@@ -48,20 +48,20 @@ namespace EApp.Api.Controllers
                         if (items != null)
                         {
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -80,20 +80,20 @@ namespace EApp.Api.Controllers
                         // item.ID is read after Save, so the returned value is the one held in the
                         // store.
                         _personBuyInsuranceDA.Save();
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, item.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, item.ID.ToString()));
                     }
                     // A wrong key returns here. A missing header reaches the matching
-                    // ACCESS_DENIED after the try.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    // TokenValid after the try.
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
                 // Every insert failure, whether in mapping or in saving, is reported as
-                // ERROR_INSERT.
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                // ErrorCreate.
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -106,20 +106,20 @@ namespace EApp.Api.Controllers
                 {
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
-                        // Exceptions from the lookup, Map or Save become ERROR_UPDATE. A key
-                        // mismatch falls through to ACCESS_DENIED.
+                        // Exceptions from the lookup, Map or Save become ErrorUpdate. A key
+                        // mismatch falls through to TokenValid.
                         JALTARA_PERSONBUYINSURANCE item = _personBuyInsuranceDA.GetById(viewModel.ID);
                         MapPersonBuyInsuranceExtensions.Map(item, viewModel);
                         _personBuyInsuranceDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -37,7 +37,7 @@ namespace EApp.Api.Controllers
             try
             {
                 // The client must send the "refreshtocken" header as spelled, or the call ends in
-                // ACCESS_DENIED.
+                // TokenValid.
                 if (Request.Headers.Contains("refreshtocken"))
                 {
                     // Only the header's first value is compared with TokenKey, and the match is
@@ -48,20 +48,20 @@ namespace EApp.Api.Controllers
                         if (items != null)
                         {
                             string data = JsonConvert.SerializeObject(items);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, data));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, data));
                         }
                         else
                         {
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.ERROR_NO_DATA, null));
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.FAILED));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPost]
@@ -80,19 +80,19 @@ namespace EApp.Api.Controllers
                         // The ID is taken after Save so that the response carries the value the
                         // store holds.
                         _planMoneyDA.Save();
-                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.SUCCESS, item.ID.ToString()));
+                        return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, item.ID.ToString()));
                     }
-                    // This path covers a wrong key. A missing header gets the same ACCESS_DENIED
+                    // This path covers a wrong key. A missing header gets the same TokenValid
                     // below.
-                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+                    return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
             catch
             {
-                // Mapping and save errors are not told apart. Both come back as ERROR_INSERT.
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_INSERT));
+                // Mapping and save errors are not told apart. Both come back as ErrorCreate.
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorCreate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpPut]
@@ -106,19 +106,19 @@ namespace EApp.Api.Controllers
                     if (Request.Headers.GetValues("refreshtocken").First() == TokenKey)
                     {
                         // Any exception while loading, mapping or saving is returned as
-                        // ERROR_UPDATE.
+                        // ErrorUpdate.
                         JALTARA_PLANMONEY item = _planMoneyDA.GetById(viewModel.ID);
                         MapPlanMoneyExtensions.Map(item, viewModel);
                         _planMoneyDA.Save();
-                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SUCCESS));
+                        return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.Ok));
                     }
                 }
             }
             catch
             {
-                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ERROR_UPDATE));
+                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ErrorUpdate));
             }
-            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.ACCESS_DENIED));
+            return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
         }
 
         [HttpDelete]

@@ -14,7 +14,7 @@ namespace EApp.Api.MapExtensions
 			entity.BIRTH_DATE = viewModel.Birth_Date;
 			entity.BIRTH_PLACE = viewModel.Birth_Place;
 			entity.BUSINESSAREAS = viewModel.BusinessAreas;
-			entity.BUSINESSNUM = viewModel.BusinessAreas;
+			entity.BUSINESSNUM = viewModel.BusinessNum;
 			entity.EMAIL = viewModel.Email;
 			entity.FULLNAME = viewModel.FullName;
 			entity.DATEOFLICENSE = viewModel.DateOfLicense;

@@ -1,0 +1,6 @@
+namespace EApp.Base
+{
+    public partial class CITY
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace EApp.Base
+{
+    using System;
+    
+    public partial class JALTARA_AGEEXPIRE
+    {
+        public decimal ID { get; set; }
+        public Nullable<decimal> AGE { get; set; }
+        public Nullable<decimal> STATUS { get; set; }
+        public Nullable<decimal> SORT { get; set; }
+        public Nullable<System.DateTime> CREATEDDATE { get; set; }
+        public Nullable<decimal> CREATEDBY { get; set; }
+        public Nullable<System.DateTime> MODIFIEDDATE { get; set; }
+        public Nullable<decimal> MODIFIEDBY { get; set; }
+    }
+}
