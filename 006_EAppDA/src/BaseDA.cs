@@ -77,7 +77,6 @@ namespace EApp.DA
                 }
                 transaction.Commit();
             }
-            _tracked.AddRange(_added);
             _tracked.RemoveAll(_deleted.Contains);
             _added.Clear();
             _deleted.Clear();

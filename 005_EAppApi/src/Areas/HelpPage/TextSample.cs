@@ -5,16 +5,16 @@ namespace EApp.Api.Areas.HelpPage
     /// </summary>
     public class TextSample
     {
+        private readonly string _text;
+
         public TextSample(string text)
         {
-            Text = text;
+            _text = text;
         }
-
-        public string Text { get; }
 
         public override string ToString()
         {
-            return Text;
+            return _text;
         }
     }
 }
