@@ -18,6 +18,11 @@ namespace EApp.DA
         private static readonly PropertyInfo Id = typeof(TEntity).GetProperty("ID");
         private static readonly List<PropertyInfo> Columns = typeof(TEntity).GetProperties()
             .Where(p => p != Id && (p.PropertyType == typeof(string) || p.PropertyType.IsValueType)).ToList();
+        private static readonly List<string> Names = Columns.Select(p => Quote(p.Name)).ToList();
+        private static readonly string InsertSql = string.Format("INSERT INTO {0} ({1}) VALUES ({2}) RETURNING \"ID\"", Table,
+            string.Join(", ", Names), string.Join(", ", Names.Select((n, i) => "@p" + i)));
+        private static readonly string UpdateSql = string.Format("UPDATE {0} SET {1} WHERE \"ID\" = @p{2}", Table,
+            string.Join(", ", Names.Select((n, i) => n + " = @p" + i)), Names.Count);
 
         private readonly List<TEntity> _added = new List<TEntity>();
         private readonly List<TEntity> _tracked = new List<TEntity>();
@@ -55,21 +60,16 @@ namespace EApp.DA
 
         public void Save()
         {
-            var names = Columns.Select(p => Quote(p.Name)).ToList();
             using (var connection = Open())
             using (var transaction = connection.BeginTransaction())
             {
                 foreach (var entity in _added)
                 {
-                    var sql = string.Format("INSERT INTO {0} ({1}) VALUES ({2}) RETURNING \"ID\"", Table,
-                        string.Join(", ", names), string.Join(", ", names.Select((n, i) => "@p" + i)));
-                    Id.SetValue(entity, Convert.ToDecimal(Command(connection, sql, Values(entity)).ExecuteScalar()));
+                    Id.SetValue(entity, Convert.ToDecimal(Command(connection, InsertSql, Values(entity)).ExecuteScalar()));
                 }
                 foreach (var entity in _tracked)
                 {
-                    var sql = string.Format("UPDATE {0} SET {1} WHERE \"ID\" = @p{2}", Table,
-                        string.Join(", ", names.Select((n, i) => n + " = @p" + i)), names.Count);
-                    Command(connection, sql, Values(entity).Concat(new[] { Id.GetValue(entity) }).ToArray()).ExecuteNonQuery();
+                    Command(connection, UpdateSql, Values(entity).Concat(new[] { Id.GetValue(entity) }).ToArray()).ExecuteNonQuery();
                 }
                 foreach (var entity in _deleted)
                 {
