@@ -11,7 +11,7 @@ namespace EApp.Base
         public Nullable<decimal> INSURANCEROLE { get; set; }
         public string COMPANYNAME { get; set; }
         public Nullable<decimal> PRODUCT { get; set; }
-        public Nullable<System.DateTime> TOTALMONEY { get; set; }
+        public Nullable<decimal> TOTALMONEY { get; set; }
         public Nullable<System.DateTime> DATEACTICE { get; set; }
         public string REQUIMENT { get; set; }
         public Nullable<System.DateTime> CREATEDDATE { get; set; }

@@ -12,10 +12,7 @@ namespace EApp.Base
         public Nullable<System.DateTime> CREATEDDATE { get; set; }
         public Nullable<decimal> CREATEDBY { get; set; }
         public Nullable<System.DateTime> MODIFIEDDATE { get; set; }
-        /// <summary>
-        /// Typed as a date here, unlike MODIFIEDBY on most other classes.
-        /// </summary>
-        public Nullable<System.DateTime> MODIFIEDBY { get; set; }
+        public Nullable<decimal> MODIFIEDBY { get; set; }
     
         public virtual ROLE ROLE { get; set; }
         public virtual USER USER { get; set; }

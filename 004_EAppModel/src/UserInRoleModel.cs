@@ -29,6 +29,6 @@ namespace EApp.Model
         /// <summary>
         /// Người sửa
         /// </summary>
-        public DateTime? MODIFIEDBY { get; set; }
+        public decimal? MODIFIEDBY { get; set; }
     }
 }

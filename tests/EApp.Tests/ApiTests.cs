@@ -104,11 +104,12 @@ namespace EApp.Tests
         }
 
         [Fact]
-        public void LoginAnswersTheUserByName()
+        public void LoginAnswersTheUserByNameAndPassword()
         {
             var userName = "login" + NewMarker();
-            Send(HttpMethod.Post, Prefix + "user", new JObject { ["USERNAME"] = userName, ["FIRSTNAME"] = "Phạm", ["LASTNAME"] = "Thị Hoa" });
-            Assert.Equal("Phạm Thị Hoa", (string)Data(Send(HttpMethod.Post, Prefix + "login/check", new JObject { ["UserName"] = userName }))["FULLNAME"]);
+            Send(HttpMethod.Post, Prefix + "user", new JObject { ["USERNAME"] = userName, ["PASSWORD"] = "matkhau", ["FIRSTNAME"] = "Phạm", ["LASTNAME"] = "Thị Hoa" });
+            Assert.Equal("Phạm Thị Hoa", (string)Data(Send(HttpMethod.Post, Prefix + "login/check", new JObject { ["UserName"] = userName, ["Password"] = "matkhau" }))["FULLNAME"]);
+            Assert.Equal("09", (string)Send(HttpMethod.Post, Prefix + "login/check", new JObject { ["UserName"] = userName, ["Password"] = "sai" })["StatusCode"]);
             Assert.Equal("03", (string)Send(HttpMethod.Post, Prefix + "login/check", new JObject { ["UserName"] = userName + "x" })["StatusCode"]);
         }
 

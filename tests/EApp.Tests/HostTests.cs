@@ -20,12 +20,14 @@ namespace EApp.Tests
             _client.Dispose();
         }
 
-        private HttpResponseMessage Upload(string code, string fileName, byte[] content)
+        private HttpResponseMessage Upload(string code, string fileName, byte[] content, string token = BaseApiController.TokenKey)
         {
             var form = new MultipartFormDataContent();
             form.Add(new StringContent(code), "code");
             form.Add(new ByteArrayContent(content), "file", fileName);
-            return _client.PostAsync("dorvomex/api/v1.0/file/upload-pdf", form).Result;
+            var request = new HttpRequestMessage(HttpMethod.Post, "dorvomex/api/v1.0/file/upload-pdf") { Content = form };
+            request.Headers.Add("refreshtocken", token);
+            return _client.SendAsync(request).Result;
         }
 
         [Fact]
@@ -45,13 +47,15 @@ namespace EApp.Tests
         {
             var code = "HD" + Guid.NewGuid().ToString("N");
             var pdf = Encoding.ASCII.GetBytes("%PDF-1.4\n" + code + "\n%%EOF\n");
-            Assert.Equal(HttpStatusCode.OK, Upload(code, "pdf.pdf", pdf).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Upload(code, "hopdong.pdf", pdf).StatusCode);
 
             var viewed = _client.GetAsync("dorvomex/api/v1.0/file/view-pdf?code=" + code).Result;
             Assert.Equal("application/pdf", viewed.Content.Headers.ContentType.MediaType);
             Assert.Equal(pdf, viewed.Content.ReadAsByteArrayAsync().Result);
 
             Assert.Equal(HttpStatusCode.BadRequest, Upload(code, "hopdong.txt", pdf).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, Upload(code, "hopdong.pdf", Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n"), "sai").StatusCode);
+            Assert.Equal(pdf, _client.GetByteArrayAsync("dorvomex/api/v1.0/file/view-pdf?code=" + code).Result);
         }
 
         [Fact]

@@ -34,6 +34,10 @@ namespace EApp.Api.Controllers
 
                         if (user != null)
                         {
+                            if (user.PASSWORD != model.Password)
+                            {
+                                return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.LoginValid));
+                            }
                             string userJSON = JsonConvert.SerializeObject(user);
                             return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, userJSON));
                         }

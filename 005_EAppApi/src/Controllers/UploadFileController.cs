@@ -2,6 +2,7 @@ using EApp.Api.MapExtensions;
 using EApp.BL;
 using EApp.DA;
 
+using System.Linq;
 using System.Net.Http;
 using System.Net;
 using System.Web.Http;
@@ -18,6 +19,11 @@ namespace EApp.Api.Controllers
         [AllowAnonymous]
         public async System.Threading.Tasks.Task<HttpResponseMessage> PostUserImage()
         {
+            if (!Request.Headers.Contains("refreshtocken") || Request.Headers.GetValues("refreshtocken").First() != BaseApiController.TokenKey)
+            {
+                return new HttpResponseMessage(HttpStatusCode.Unauthorized);
+            }
+
             //Fetch the File.
             HttpPostedFile postedFile = HttpContext.Current.Request.Files[0];
 
@@ -27,7 +33,7 @@ namespace EApp.Api.Controllers
             {
                 return new HttpResponseMessage(HttpStatusCode.BadRequest);
             }
-            string path = HttpContext.Current.Server.MapPath("~/File/" + fileName);
+            string path = HttpContext.Current.Server.MapPath("~/File/" + System.IO.Path.GetFileName(HttpContext.Current.Request.Params["code"]) + ".pdf.pdf");
             postedFile.SaveAs(path);
             //Send OK Response to Client.
             HttpResponseMessage httpResponseMessage = new HttpResponseMessage(HttpStatusCode.OK);
