@@ -91,12 +91,14 @@ namespace EApp.DA
             using (var connection = Open())
             using (var reader = Command(connection, "SELECT * FROM " + Table + " " + clause, values).ExecuteReader())
             {
+                var properties = Enumerable.Range(0, reader.FieldCount)
+                    .Select(i => typeof(T).GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)).ToArray();
                 while (reader.Read())
                 {
                     var item = new T();
-                    for (var i = 0; i < reader.FieldCount; i++)
+                    for (var i = 0; i < properties.Length; i++)
                     {
-                        var property = typeof(T).GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                        var property = properties[i];
                         if (property != null && !reader.IsDBNull(i))
                         {
                             var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
