@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the back end: PostgreSQL (with the app's role, database and schema when they are missing),
-# fastcgi-mono-server4 with 005_EAppApi as the application root, and nginx on 127.0.0.1:$PORT.
+# fastcgi-mono-server4 with src/EApp.Api as the application root, and nginx on 127.0.0.1:$PORT.
 #   ./start.sh         builds and starts it (PORT 8080 unless set)
 #   ./start.sh stop    stops the app server and nginx
 set -euo pipefail
@@ -22,12 +22,12 @@ as_postgres() { runuser -u postgres -- psql -tAc "$1"; }
 [ -n "$(as_postgres "SELECT 1 FROM pg_roles WHERE rolname = 'eapp'")" ] || as_postgres "CREATE ROLE eapp LOGIN PASSWORD 'eapp'"
 if [ -z "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = 'eapp'")" ]; then
     as_postgres "CREATE DATABASE eapp OWNER eapp"
-    PGPASSWORD=eapp psql -q -h localhost -U eapp -d eapp -f 006_EAppDA/schema.sql
+    PGPASSWORD=eapp psql -q -h localhost -U eapp -d eapp -f src/EApp.DA/schema.sql
 fi
 
 dotnet build EApp.sln
 stop
-nohup fastcgi-mono-server4 /applications=/:"$PWD/005_EAppApi" /socket=tcp:127.0.0.1:$FASTCGI_PORT > $run/fastcgi.log 2>&1 &
+nohup fastcgi-mono-server4 /applications=/:"$PWD/src/EApp.Api" /socket=tcp:127.0.0.1:$FASTCGI_PORT > $run/fastcgi.log 2>&1 &
 echo $! > $run/fastcgi.pid
 cat > $run/nginx.conf <<CONF
 pid $run/nginx.pid;
@@ -40,7 +40,7 @@ http {
     client_max_body_size 50m;
     server {
         listen 127.0.0.1:$PORT;
-        root $PWD/005_EAppApi;
+        root $PWD/src/EApp.Api;
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

@@ -1,1 +1,0 @@
-<%@ Application Codebehind="src/Global.asax.cs" Inherits="EApp.Api.WebApiApplication" Language="C#" %>
