@@ -16,20 +16,20 @@ namespace EApp.Utils
             int limitIfPriceNull = 1;
             if (price != null && price != 0)
             {
-                string str_Button;
+                string strPrice;
                 if (price >= limitIfPriceNull)
                 {
-                    str_Button = price.Value.ToString("##.####");
+                    strPrice = price.Value.ToString("##.####");
                 }
                 else
                 {
-                    str_Button = "0" + price.Value.ToString("##.####");
+                    strPrice = "0" + price.Value.ToString("##.####");
                 }
-                if (str_Button.Contains(","))
+                if (strPrice.Contains(","))
                 {
-                    str_Button = str_Button.Replace(',', '.');
+                    strPrice = strPrice.Replace(',', '.');
                 }
-                return str_Button;
+                return strPrice;
             }
             else
             {
@@ -83,18 +83,18 @@ namespace EApp.Utils
                 }
             }
 
-            List<decimal> newListInt = new List<decimal>();
+            List<decimal> newListDecimal = new List<decimal>();
 
             listValuesArray.ForEach(r =>
             {
-                decimal rInt = Convert.ToDecimal(r);
-                if (!newListInt.Contains(rInt))
+                decimal rDecimal = Convert.ToDecimal(r);
+                if (!newListDecimal.Contains(rDecimal))
                 {
-                    newListInt.Add(rInt);
+                    newListDecimal.Add(rDecimal);
                 }
             });
 
-            return newListInt;
+            return newListDecimal;
         }
 
         public static List<string> ConvertStringToList(string ltsSourceValues)
@@ -113,18 +113,18 @@ namespace EApp.Utils
                 }
             }
 
-            List<string> newListInt = new List<string>();
+            List<string> newList = new List<string>();
 
             listValuesArray.ForEach(r =>
             {
-                string rInt = r;
-                if (!newListInt.Contains(rInt))
+                string rString = r;
+                if (!newList.Contains(rString))
                 {
-                    newListInt.Add(rInt);
+                    newList.Add(rString);
                 }
             });
 
-            return newListInt;
+            return newList;
         }
         public static string Getcookie(string name)
         {

@@ -42,8 +42,8 @@ namespace EApp.Api.Controllers
                         var listIllustration = _illustrationBL.GetAll();
                         if (listIllustration != null)
                         {
-                            var listHolJson = JsonConvert.SerializeObject(listIllustration);
-                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, listHolJson));
+                            var listIllustrationJson = JsonConvert.SerializeObject(listIllustration);
+                            return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.Ok, listIllustrationJson));
                         }
                         // Lỗi không tới được cơ sở dữ liệu
                         return Ok(ResponseCreator.CreateResponseData(StaticEnum.ResponseStatus.NoData, null));

@@ -38,8 +38,8 @@ namespace EApp.Api.Controllers
 
                         if (result != null)
                         {
-                            var model = JsonConvert.SerializeObject(result);
-                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.Ok, model));
+                            var content = JsonConvert.SerializeObject(result);
+                            return Ok(ResponseCreator.CreateResponseData(ResponseStatus.Ok, content));
 
                         }
                         else

@@ -17,7 +17,7 @@ namespace EApp.Api.Controllers
 
         [Route("upload-pdf")]
         [AllowAnonymous]
-        public async System.Threading.Tasks.Task<HttpResponseMessage> PostUserImage()
+        public async System.Threading.Tasks.Task<HttpResponseMessage> PostPdf()
         {
             if (!Request.Headers.Contains("refreshtocken") || Request.Headers.GetValues("refreshtocken").First() != BaseApiController.TokenKey)
             {
