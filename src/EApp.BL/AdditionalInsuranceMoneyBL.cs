@@ -39,7 +39,7 @@ namespace EApp.BL
             {
               return  _additionalInsuranceMoneyDA.GetAll();
             }
-            var keyCache = string.Format("AdditionalInsuranceMoneyBL-GetAll");
+            var keyCache = "AdditionalInsuranceMoneyBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<AdditionalInsuranceMoneyModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

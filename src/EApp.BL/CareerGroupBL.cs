@@ -55,7 +55,7 @@ namespace EApp.BL
             }
             // There is one fixed key for the whole list. Each entry expires after TimeExpire, so
             // changes in the database may not show until then.
-            var keyCache = string.Format("CareerGroupBL-GetAll");
+            var keyCache = "CareerGroupBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<CareerGroupModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _countryDA.GetAll();
             }
-            var keyCache = string.Format("CountryBL-GetAll");
+            var keyCache = "CountryBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<CountryModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _identityTypeDA.GetAll();
             }
-            var keyCache = string.Format("IdentityTypeBL-GetAll");
+            var keyCache = "IdentityTypeBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<IdentityTypeModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _illustrationDA.GetAll();
             }
-            var keyCache = string.Format("IllustrationBL-GetAll");
+            var keyCache = "IllustrationBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<IllustrationModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

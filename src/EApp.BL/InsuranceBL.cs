@@ -48,7 +48,7 @@ namespace EApp.BL
             {
               return  _insuranceDA.GetAll();
             }
-            var keyCache = string.Format("InsuranceBL-GetAll");
+            var keyCache = "InsuranceBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<InsuranceModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

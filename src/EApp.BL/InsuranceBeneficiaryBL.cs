@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _insuranceBeneficiaryDA.GetAll();
             }
-            var keyCache = string.Format("InsuranceBeneficiaryBL-GetAll");
+            var keyCache = "InsuranceBeneficiaryBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<InsuranceBeneficiaryModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _insuranceMoreDA.GetAll();
             }
-            var keyCache = string.Format("InsuranceMoreBL-GetAll");
+            var keyCache = "InsuranceMoreBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<InsuranceMoreModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _insuranceMoreIllustrationDA.GetAll();
             }
-            var keyCache = string.Format("InsuranceMoreIllustrationBL-GetAll");
+            var keyCache = "InsuranceMoreIllustrationBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<InsuranceMoreIllustrationModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _ageExpireDA.GetAll();
             }
-            var keyCache = string.Format("JALTARAAgeExpireBL-GetAll");
+            var keyCache = "JALTARAAgeExpireBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<JALTARAAgeExpireModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _interestDA.GetAll();
             }
-            var keyCache = string.Format("JALTARAInterestBL-GetAll");
+            var keyCache = "JALTARAInterestBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<JALTARAInterestModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

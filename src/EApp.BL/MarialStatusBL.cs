@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _marialStatusDA.GetAll();
             }
-            var keyCache = string.Format("MarialStatusBL-GetAll");
+            var keyCache = "MarialStatusBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<MarialStatusModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _organizationBuyInsuranceDA.GetAll();
             }
-            var keyCache = string.Format("OrganizationBuyInsuranceBL-GetAll");
+            var keyCache = "OrganizationBuyInsuranceBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<OrganizationBuyInsuranceModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _personBuyInsuranceDA.GetAll();
             }
-            var keyCache = string.Format("PersonBuyInsuranceBL-GetAll");
+            var keyCache = "PersonBuyInsuranceBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<PersonBuyInsuranceModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

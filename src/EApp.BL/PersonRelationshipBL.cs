@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _personRelationshipDA.GetAll();
             }
-            var keyCache = string.Format("PersonRelationshipBL-GetAll");
+            var keyCache = "PersonRelationshipBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<PersonRelationshipModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

@@ -15,7 +15,7 @@ namespace EApp.BL
             {
               return  _planMoneyDA.GetAll();
             }
-            var keyCache = string.Format("PlanMoneyBL-GetAll");
+            var keyCache = "PlanMoneyBL-GetAll";
             if (Cache.KeyExistsCache(keyCache))//kiem tra xem key ton tai trong cache khong
             {
                 var dataCache = (List<PlanMoneyModel>)Cache.GetCache(keyCache);//lay du lieu trong cache

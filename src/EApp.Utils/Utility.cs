@@ -49,7 +49,7 @@ namespace EApp.Utils
                 }
                 else
                 {
-                    listValuesArray.Add(Convert.ToString(ltsSourceValues));
+                    listValuesArray.Add(ltsSourceValues);
                 }
             }
 
@@ -79,7 +79,7 @@ namespace EApp.Utils
                 }
                 else
                 {
-                    listValuesArray.Add(Convert.ToString(ltsSourceValues));
+                    listValuesArray.Add(ltsSourceValues);
                 }
             }
 
@@ -109,7 +109,7 @@ namespace EApp.Utils
                 }
                 else
                 {
-                    listValuesArray.Add(Convert.ToString(ltsSourceValues));
+                    listValuesArray.Add(ltsSourceValues);
                 }
             }
 
@@ -117,10 +117,9 @@ namespace EApp.Utils
 
             listValuesArray.ForEach(r =>
             {
-                string rString = r;
-                if (!newList.Contains(rString))
+                if (!newList.Contains(r))
                 {
-                    newList.Add(rString);
+                    newList.Add(r);
                 }
             });
 

@@ -53,7 +53,7 @@ namespace EApp.Api.Controllers
                     return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.TokenValid));
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return Ok(ResponseCreator.CreateResponse(StaticEnum.ResponseStatus.SystemError));
             }

@@ -36,8 +36,7 @@ namespace EApp.Api.Controllers
             string path = HttpContext.Current.Server.MapPath("~/File/" + System.IO.Path.GetFileName(HttpContext.Current.Request.Params["code"]) + ".pdf.pdf");
             postedFile.SaveAs(path);
             //Send OK Response to Client.
-            HttpResponseMessage httpResponseMessage = new HttpResponseMessage(HttpStatusCode.OK);
-            return httpResponseMessage;
+            return new HttpResponseMessage(HttpStatusCode.OK);
         }
 
         [Route("view-pdf")]

@@ -33,7 +33,6 @@ namespace EApp.Api.Controllers
                     var token = Request.Headers.GetValues("refreshtocken").First();
                     if (token == TokenKey)
                     {
-                        var model = new Base.USER();
                         var result = _userBL.GetByUserName(username);
                         if (result != null)
                         {
