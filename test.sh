@@ -6,4 +6,4 @@ set -euo pipefail
 cd "$(dirname "$0")"
 PORT=8080 ./start.sh
 trap './start.sh stop' EXIT
-dotnet test EApp.sln
+dotnet test --no-build EApp.sln

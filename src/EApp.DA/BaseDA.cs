@@ -23,6 +23,7 @@ namespace EApp.DA
             string.Join(", ", Names), string.Join(", ", Names.Select((n, i) => "@p" + i)));
         private static readonly string UpdateSql = string.Format("UPDATE {0} SET {1} WHERE \"ID\" = @p{2}", Table,
             string.Join(", ", Names.Select((n, i) => n + " = @p" + i)), Names.Count);
+        private static readonly string OrderBy = "ORDER BY " + Quote(Columns.Any(p => p.Name == "SORT") ? "SORT" : "ID");
 
         private readonly List<TEntity> _added = new List<TEntity>();
         private readonly List<TEntity> _tracked = new List<TEntity>();
@@ -55,7 +56,7 @@ namespace EApp.DA
 
         public List<TModel> GetAll()
         {
-            return Query<TModel>("ORDER BY " + Quote(Columns.Any(p => p.Name == "SORT") ? "SORT" : "ID"));
+            return Query<TModel>(OrderBy);
         }
 
         public void Save()
