@@ -33,7 +33,7 @@ namespace EApp.Api.Controllers
             {
                 return new HttpResponseMessage(HttpStatusCode.BadRequest);
             }
-            string path = HttpContext.Current.Server.MapPath("~/File/" + System.IO.Path.GetFileName(HttpContext.Current.Request.Params["code"]) + ".pdf.pdf");
+            string path = PdfPath(HttpContext.Current.Request.Params["code"]);
             postedFile.SaveAs(path);
             //Send OK Response to Client.
             return new HttpResponseMessage(HttpStatusCode.OK);
@@ -44,7 +44,7 @@ namespace EApp.Api.Controllers
         public HttpResponseMessage Get(string code)
         {
 
-            var path = HttpContext.Current.Server.MapPath("~/File/" + System.IO.Path.GetFileName(code) + ".pdf.pdf");
+            var path = PdfPath(code);
             var result = new HttpResponseMessage(HttpStatusCode.OK);
 
             var stream = System.IO.File.OpenRead(path);
@@ -53,6 +53,12 @@ namespace EApp.Api.Controllers
             result.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/pdf");
 
             return result;
+        }
+
+        // Nơi upload-pdf ghi và view-pdf đọc file của một mã
+        private static string PdfPath(string code)
+        {
+            return HttpContext.Current.Server.MapPath("~/File/" + System.IO.Path.GetFileName(code) + ".pdf.pdf");
         }
 
 
